@@ -5,6 +5,7 @@ using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Android.Support.V4.Content;
+using Android.Support.V4.Provider;
 
 static class Program {
 
@@ -12,6 +13,7 @@ static class Program {
 	{
 		var context = new Android.App.Activity ();
 		LocalBroadcasts (context);
+		DocumentFiles (context);
 	}
 
 	/// <summary>Prints the calls that reached Java's own methods since the mark, then moves the mark.</summary>
@@ -54,6 +56,27 @@ static class Program {
 			JavaCalls (receiver, "android/content/BroadcastReceiver", "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", new JValue (context), new JValue (receiver == first.Handle ? ping : new Intent ("demo.PONG")));
 		manager.UnregisterReceiver (first);
 		manager.UnregisterReceiver (second);
+		Show ();
+	}
+
+	static void DocumentFiles (Context context)
+	{
+		Console.WriteLine ("== DocumentFile: from a file, a single uri and a tree uri");
+		var root = DocumentFile.FromFile (new Java.IO.File ("/sdcard/notes"));
+		var single = DocumentFile.FromSingleUri (context, Android.Net.Uri.Parse ("content://docs/document/1"));
+		var tree = DocumentFile.FromTreeUri (context, Android.Net.Uri.Parse ("content://docs/tree/2"));
+		Console.WriteLine ($"   managed: wrappers {root.GetType ().Name}, {single.GetType ().Name}, {tree.GetType ().Name}");
+		Show ();
+
+		Console.WriteLine ("== DocumentFile: create, find, list, read and change files through the Java implementation");
+		var file = root.CreateFile ("text/plain", "todo.txt");
+		var dir = root.CreateDirectory ("archive");
+		var found = root.FindFile ("todo.txt");
+		var listed = root.ListFiles ();
+		var parent = file.ParentFile;
+		Console.WriteLine ($"   managed: created {file.GetType ().Name} and {dir.GetType ().Name}, found {found?.GetType ().Name}, listed {listed?.Length} files, parent {parent?.GetType ().Name}");
+		Console.WriteLine ($"   managed: Name \"{file.Name}\" Type \"{file.Type}\" Uri {file.Uri?.GetType ().Name} IsDirectory {file.IsDirectory} IsFile {file.IsFile} LastModified {file.LastModified ()} Length {file.Length ()}");
+		Console.WriteLine ($"   managed: CanRead {file.CanRead ()} CanWrite {file.CanWrite ()} Exists {file.Exists ()} RenameTo {file.RenameTo ("done.txt")} Delete {dir.Delete ()}");
 		Show ();
 	}
 }

@@ -15,26 +15,26 @@ public class LocalBroadcastManagerTests {
 	{
 		var context = new Android.App.Activity ();
 		var manager = LocalBroadcastManager.GetInstance (context);
-		Assert.Equal (context.Handle, Java.Last ("getInstance").Args [0].Handle);
+		Assert.Equal (context.Handle, JavaSide.Last ("getInstance").Args [0].Handle);
 
 		var receiver = new Receiver ();
 		var filter = new IntentFilter ("test.ACTION");
 		manager.RegisterReceiver (receiver, filter);
-		var register = Java.Last ("registerReceiver");
+		var register = JavaSide.Last ("registerReceiver");
 		Assert.Equal (manager.Handle, register.Target);
 		Assert.Equal (new[] { receiver.Handle, filter.Handle }, new[] { register.Args [0].Handle, register.Args [1].Handle });
 
 		var intent = new Intent ("test.ACTION");
 		manager.SendBroadcast (intent);
-		Assert.Equal (intent.Handle, Java.Last ("sendBroadcast").Args [0].Handle);
+		Assert.Equal (intent.Handle, JavaSide.Last ("sendBroadcast").Args [0].Handle);
 		manager.SendBroadcastSync (intent);
-		Assert.Equal (intent.Handle, Java.Last ("sendBroadcastSync").Args [0].Handle);
+		Assert.Equal (intent.Handle, JavaSide.Last ("sendBroadcastSync").Args [0].Handle);
 
-		Java.Calls (register.Args [0].Handle, "android/content/BroadcastReceiver", "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", new JValue (context), new JValue (intent));
+		JavaSide.Calls (register.Args [0].Handle, "android/content/BroadcastReceiver", "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", new JValue (context), new JValue (intent));
 		Assert.Same (intent, receiver.Received);
 		Assert.Equal ("test.ACTION", receiver.Received.Action);
 
 		manager.UnregisterReceiver (receiver);
-		Assert.Equal (receiver.Handle, Java.Last ("unregisterReceiver").Args [0].Handle);
+		Assert.Equal (receiver.Handle, JavaSide.Last ("unregisterReceiver").Args [0].Handle);
 	}
 }

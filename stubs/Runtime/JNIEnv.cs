@@ -27,6 +27,7 @@ namespace Android.Runtime {
 			public string Class;
 			public Java.Lang.Object Peer;
 			public string Text;
+			public IntPtr [] Items = Array.Empty<IntPtr> ();
 			public readonly Dictionary<string, JValue> Values = new Dictionary<string, JValue> ();
 		}
 
@@ -124,6 +125,19 @@ namespace Android.Runtime {
 		}
 
 		public static string GetString (IntPtr value, JniHandleOwnership transfer) => value == IntPtr.Zero ? null : Obj (value).Text;
+
+		/// <summary>A Java array of the objects' handles.</summary>
+		public static IntPtr NewArray<T> (T [] array) where T : IJavaObject
+		{
+			if (array == null)
+				return IntPtr.Zero;
+			var handle = NewObject ("[L" + JavaNameOf (typeof (T)) + ";");
+			Obj (handle).Items = array.Select (x => x == null ? IntPtr.Zero : x.Handle).ToArray ();
+			return handle;
+		}
+
+		public static T [] GetArray<T> (IntPtr array, JniHandleOwnership transfer) where T : class, IJavaObject
+			=> array == IntPtr.Zero ? null : Obj (array).Items.Select (h => Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.DoNotTransfer)).ToArray ();
 
 		// ---- managed peers ----
 

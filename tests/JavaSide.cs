@@ -7,7 +7,7 @@ using Xunit;
 
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
-static class Java {
+static class JavaSide {
 
 	/// <summary>The last call of that name that reached Java's own method.</summary>
 	public static JavaCall Last (string name) => JNIEnv.Calls.Last (c => c.Name == name);
