@@ -5,7 +5,10 @@ using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Android.Support.V4.Content;
+using Android.Support.V4.App;
 using Android.Support.V4.Provider;
+using Android.Support.V4.Widget;
+using Android.Views;
 
 static class Program {
 
@@ -14,6 +17,9 @@ static class Program {
 		var context = new Android.App.Activity ();
 		LocalBroadcasts (context);
 		DocumentFiles (context);
+		Drawers (context);
+		DragHelper (context);
+		DrawerToggle (context);
 	}
 
 	/// <summary>Prints the calls that reached Java's own methods since the mark, then moves the mark.</summary>
@@ -77,6 +83,125 @@ static class Program {
 		Console.WriteLine ($"   managed: created {file.GetType ().Name} and {dir.GetType ().Name}, found {found?.GetType ().Name}, listed {listed?.Length} files, parent {parent?.GetType ().Name}");
 		Console.WriteLine ($"   managed: Name \"{file.Name}\" Type \"{file.Type}\" Uri {file.Uri?.GetType ().Name} IsDirectory {file.IsDirectory} IsFile {file.IsFile} LastModified {file.LastModified ()} Length {file.Length ()}");
 		Console.WriteLine ($"   managed: CanRead {file.CanRead ()} CanWrite {file.CanWrite ()} Exists {file.Exists ()} RenameTo {file.RenameTo ("done.txt")} Delete {dir.Delete ()}");
+		Show ();
+	}
+
+	/// <summary>Android's Gravity.LEFT, the edge of the drawers below.</summary>
+	const int Left = 3;
+
+	static IntPtr Method (string className, string name, string signature)
+		=> JNIEnv.GetMethodID (JNIEnv.FindClass (className), name, signature);
+
+	class DrawerListener : DrawerLayout.SimpleDrawerListener {
+		public override void OnDrawerOpened (View drawerView)
+			=> Console.WriteLine ($"   managed: DrawerListener.OnDrawerOpened ({drawerView.GetType ().Name})");
+		public override void OnDrawerSlide (View drawerView, float slideOffset)
+			=> Console.WriteLine ($"   managed: DrawerListener.OnDrawerSlide ({slideOffset})");
+	}
+
+	static void Drawers (Context context)
+	{
+		Console.WriteLine ("== DrawerLayout: open, close, lock, shadow and scrim through the Java layout");
+		var layout = new DrawerLayout (context);
+		var drawer = new View (context);
+		layout.OpenDrawer (drawer);
+		layout.CloseDrawer (drawer);
+		layout.OpenDrawer (Left);
+		layout.CloseDrawer (Left);
+		layout.SetDrawerLockMode (DrawerLayout.LockModeLockedClosed, Left);
+		layout.SetDrawerShadow (new Android.Graphics.Drawables.ColorDrawable (0x30000000), Left);
+		layout.SetScrimColor (0x66000000);
+		Console.WriteLine ($"   managed: lock mode {layout.GetDrawerLockMode (Left)}, open {layout.IsDrawerOpen (drawer)}, visible {layout.IsDrawerVisible (Left)}");
+		Show ();
+
+		Console.WriteLine ("== DrawerLayout: events and a SimpleDrawerListener, reached when Java calls the registered listener");
+		layout.DrawerOpened += (s, e) => Console.WriteLine ($"   managed: DrawerOpened event, sender {s.GetType ().Name}, view {e.DrawerView.GetType ().Name}");
+		layout.DrawerClosed += (s, e) => Console.WriteLine ($"   managed: DrawerClosed event, view {e.DrawerView.GetType ().Name}");
+		layout.DrawerSlide += (s, e) => Console.WriteLine ($"   managed: DrawerSlide event, offset {e.SlideOffset}");
+		layout.DrawerStateChanged += (s, e) => Console.WriteLine ($"   managed: DrawerStateChanged event, state {e.NewState}");
+		var events = JNIEnv.Calls.Last (c => c.Name == "setDrawerListener").Args [0].Handle;
+		const string listener = "android/support/v4/widget/DrawerLayout$DrawerListener";
+		JavaCalls (events, listener, "onDrawerStateChanged", "(I)V", new JValue (DrawerLayout.StateSettling));
+		JavaCalls (events, listener, "onDrawerSlide", "(Landroid/view/View;F)V", new JValue (drawer), new JValue (0.5f));
+		JavaCalls (events, listener, "onDrawerOpened", "(Landroid/view/View;)V", new JValue (drawer));
+		JavaCalls (events, listener, "onDrawerClosed", "(Landroid/view/View;)V", new JValue (drawer));
+		var simple = new DrawerListener ();
+		layout.SetDrawerListener (simple);
+		JavaCalls (simple.Handle, listener, "onDrawerOpened", "(Landroid/view/View;)V", new JValue (drawer));
+		JavaCalls (simple.Handle, listener, "onDrawerSlide", "(Landroid/view/View;F)V", new JValue (drawer), new JValue (0.25f));
+		JavaCalls (simple.Handle, listener, "onDrawerClosed", "(Landroid/view/View;)V", new JValue (drawer));
+		Show ();
+	}
+
+	class DragCallback : ViewDragHelper.Callback {
+		public View Captured;
+		public override bool TryCaptureView (View child, int pointerId)
+		{
+			Console.WriteLine ($"   managed: TryCaptureView (pointer {pointerId})");
+			return child == Captured;
+		}
+		public override int ClampViewPositionHorizontal (View child, int left, int dx) => Math.Max (0, Math.Min (left, 200));
+		public override void OnViewReleased (View releasedChild, float xvel, float yvel)
+			=> Console.WriteLine ($"   managed: OnViewReleased (xvel {xvel}, yvel {yvel})");
+	}
+
+	static void DragHelper (Context context)
+	{
+		Console.WriteLine ("== ViewDragHelper: create with a managed callback, feed touches, settle");
+		var parent = new DrawerLayout (context);
+		var child = new View (context);
+		var callback = new DragCallback { Captured = child };
+		var helper = ViewDragHelper.Create (parent, callback);
+		var down = MotionEvent.Obtain (0, 0, 0, 10f, 20f, 0);
+		Console.WriteLine ($"   managed: intercept {helper.ShouldInterceptTouchEvent (down)}");
+		helper.ProcessTouchEvent (down);
+		Console.WriteLine ($"   managed: SmoothSlideViewTo {helper.SmoothSlideViewTo (child, 120, 0)}, ContinueSettling {helper.ContinueSettling (true)}");
+		Show ();
+
+		Console.WriteLine ("== ViewDragHelper.Callback: overrides reached when Java calls the callback it was given");
+		const string cb = "android/support/v4/widget/ViewDragHelper$Callback";
+		var given = JNIEnv.Calls.Last (c => c.Name == "create").Args [1].Handle;
+		Console.WriteLine ($"   java: tryCaptureView -> {JNIEnv.CallBooleanMethod (given, Method (cb, "tryCaptureView", "(Landroid/view/View;I)Z"), new JValue (child), new JValue (3))}");
+		Console.WriteLine ($"   java: clampViewPositionHorizontal (350) -> {JNIEnv.CallIntMethod (given, Method (cb, "clampViewPositionHorizontal", "(Landroid/view/View;II)I"), new JValue (child), new JValue (350), new JValue (40))}");
+		JavaCalls (given, cb, "onViewReleased", "(Landroid/view/View;FF)V", new JValue (child), new JValue (1.5f), new JValue (0f));
+		JavaCalls (given, cb, "onViewDragStateChanged", "(I)V", new JValue (ViewDragHelper.StateIdle));
+		Show ();
+	}
+
+	class Toggle : ActionBarDrawerToggle {
+		public Toggle (Android.App.Activity activity, DrawerLayout layout) : base (activity, layout, 0x7f020001, 0x7f0b0001, 0x7f0b0002) {}
+		public override void OnDrawerOpened (View drawerView)
+		{
+			Console.WriteLine ("   managed: Toggle.OnDrawerOpened, then the Java toggle's own");
+			base.OnDrawerOpened (drawerView);
+		}
+		public override void OnDrawerSlide (View drawerView, float slideOffset)
+		{
+			Console.WriteLine ($"   managed: Toggle.OnDrawerSlide ({slideOffset})");
+			base.OnDrawerSlide (drawerView, slideOffset);
+		}
+	}
+
+	static void DrawerToggle (Context context)
+	{
+		Console.WriteLine ("== ActionBarDrawerToggle: construct, sync, indicator, options item, configuration");
+		var activity = (Android.App.Activity) context;
+		var layout = new DrawerLayout (activity);
+		var toggle = new Toggle (activity, layout);
+		layout.SetDrawerListener (toggle);
+		toggle.SyncState ();
+		toggle.DrawerIndicatorEnabled = false;
+		Console.WriteLine ($"   managed: DrawerIndicatorEnabled {toggle.DrawerIndicatorEnabled}");
+		var item = Java.Lang.Object.GetObject<IMenuItem> (JNIEnv.StartCreateInstance ("android/view/MenuItem", "()V"), JniHandleOwnership.TransferLocalRef);
+		Console.WriteLine ($"   managed: OnOptionsItemSelected {toggle.OnOptionsItemSelected (item)}");
+		toggle.OnConfigurationChanged (new Android.Content.Res.Configuration ());
+		Show ();
+
+		Console.WriteLine ("== ActionBarDrawerToggle: drawer-listener methods reached when Java calls the toggle");
+		var drawer = new View (activity);
+		const string listener = "android/support/v4/widget/DrawerLayout$DrawerListener";
+		JavaCalls (toggle.Handle, listener, "onDrawerSlide", "(Landroid/view/View;F)V", new JValue (drawer), new JValue (0.75f));
+		JavaCalls (toggle.Handle, listener, "onDrawerOpened", "(Landroid/view/View;)V", new JValue (drawer));
 		Show ();
 	}
 }

@@ -1283,6 +1283,18 @@ namespace Android.Support.V4.Widget
             return new global::Android.Support.V4.Widget.DrawerLayout.IDrawerListenerImplementor (this);
         }
 
+        [Register ("android/support/v4/widget/DrawerLayout$EdgeGravity", "", "Android.Support.V4.Widget.DrawerLayout/IEdgeGravityInvoker")]
+        public interface IEdgeGravity : global::Java.Lang.Annotation.IAnnotation {
+        }
+
+        [Register ("android/support/v4/widget/DrawerLayout$LockMode", "", "Android.Support.V4.Widget.DrawerLayout/ILockModeInvoker")]
+        public interface ILockMode : global::Java.Lang.Annotation.IAnnotation {
+        }
+
+        [Register ("android/support/v4/widget/DrawerLayout$State", "", "Android.Support.V4.Widget.DrawerLayout/IStateInvoker")]
+        public interface IState : global::Java.Lang.Annotation.IAnnotation {
+        }
+
         /// <summary>
         /// Wraps a Java object that is known only through the EdgeGravity annotation interface.
         /// Managed calls go to the object's own Java class through a per-instance class reference.

@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime's Android.Content bindings: Context, Intent, IntentFilter and
-// BroadcastReceiver, with only the members that the bindings, the example and the tests call.
+// BroadcastReceiver, and Android.Content.Res.Configuration, with only the members that the bindings, the example and the tests call.
 using System;
 using Android.Runtime;
 
@@ -69,5 +69,22 @@ namespace Android.Content {
 
 		[Register ("onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnReceive_Landroid_content_Context_Landroid_content_Intent_Handler")]
 		public abstract void OnReceive (Context context, Intent intent);
+	}
+}
+
+namespace Android.Content.Res {
+
+	[Register ("android/content/res/Configuration", DoNotGenerateAcw = true)]
+	public sealed class Configuration : Java.Lang.Object {
+		static IntPtr class_ref => JNIEnv.FindClass ("android/content/res/Configuration");
+
+		public Configuration (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public Configuration () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
 	}
 }

@@ -94,3 +94,19 @@ namespace Java.Lang {
 		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
 	}
 }
+
+namespace Java.Lang {
+
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public sealed class Class : Object {
+		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Java.Lang.Annotation {
+
+	[Register ("java/lang/annotation/Annotation", "", "")]
+	public interface IAnnotation : IJavaObject {
+		Java.Lang.Class AnnotationType ();
+	}
+}

@@ -1,0 +1,30 @@
+// Stand-in for the Android runtime's Android.OS bindings: Parcel, IParcelable and
+// IParcelableCreator, with only the members that are called.
+using System;
+using Android.Runtime;
+
+namespace Android.OS {
+
+	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
+	public sealed class Parcel : Java.Lang.Object {
+		public Parcel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
+	public interface IParcelable : IJavaObject {
+	}
+
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableInvoker : Java.Lang.Object, IParcelable {
+		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+
+	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
+	public interface IParcelableCreator : IJavaObject {
+	}
+
+	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
+	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator {
+		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
