@@ -7,6 +7,7 @@ using Android.Runtime;
 using Android.Support.V4.Content;
 using Android.Support.V4.App;
 using Android.Support.V4.Provider;
+using Android.Support.V4.View;
 using Android.Support.V4.Widget;
 using Android.Views;
 
@@ -20,6 +21,7 @@ static class Program {
 		Drawers (context);
 		DragHelper (context);
 		DrawerToggle (context);
+		Animator (context);
 	}
 
 	/// <summary>Prints the calls that reached Java's own methods since the mark, then moves the mark.</summary>
@@ -202,6 +204,36 @@ static class Program {
 		const string listener = "android/support/v4/widget/DrawerLayout$DrawerListener";
 		JavaCalls (toggle.Handle, listener, "onDrawerSlide", "(Landroid/view/View;F)V", new JValue (drawer), new JValue (0.75f));
 		JavaCalls (toggle.Handle, listener, "onDrawerOpened", "(Landroid/view/View;)V", new JValue (drawer));
+		Show ();
+	}
+
+	class AnimatorListener : Java.Lang.Object, IViewPropertyAnimatorListener, IViewPropertyAnimatorUpdateListener {
+		public void OnAnimationStart (View view) => Console.WriteLine ($"   managed: OnAnimationStart ({view.GetType ().Name})");
+		public void OnAnimationEnd (View view) => Console.WriteLine ($"   managed: OnAnimationEnd ({view.GetType ().Name})");
+		public void OnAnimationCancel (View view) => Console.WriteLine ($"   managed: OnAnimationCancel ({view.GetType ().Name})");
+		public void OnAnimationUpdate (View view) => Console.WriteLine ($"   managed: OnAnimationUpdate ({view.GetType ().Name})");
+	}
+
+	static void Animator (Context context)
+	{
+		Console.WriteLine ("== ViewPropertyAnimatorCompat: a chain on the animator that Java hands out for a view");
+		var view = new View (context);
+		// Posing as Java's animate(view): the app receives the Java animator as a handle.
+		var animator = Java.Lang.Object.GetObject<ViewPropertyAnimatorCompat> (JNIEnv.StartCreateInstance ("android/support/v4/view/ViewPropertyAnimatorCompat", "(Landroid/view/View;)V", new JValue (view)), JniHandleOwnership.TransferLocalRef);
+		var listener = new AnimatorListener ();
+		var chained = animator.Alpha (0.5f).TranslationX (80f).TranslationY (-20f).SetDuration (300).SetListener (listener).SetUpdateListener (listener);
+		chained.Start ();
+		Console.WriteLine ($"   managed: the chain hands back the same animator: {ReferenceEquals (chained, animator)}");
+		animator.Cancel ();
+		Show ();
+
+		Console.WriteLine ("== ViewPropertyAnimatorCompat: listener methods reached when Java calls the listeners it was given");
+		var given = JNIEnv.Calls.Last (c => c.Name == "setListener").Args [0].Handle;
+		var updates = JNIEnv.Calls.Last (c => c.Name == "setUpdateListener").Args [0].Handle;
+		JavaCalls (given, "android/support/v4/view/ViewPropertyAnimatorListener", "onAnimationStart", "(Landroid/view/View;)V", new JValue (view));
+		JavaCalls (updates, "android/support/v4/view/ViewPropertyAnimatorUpdateListener", "onAnimationUpdate", "(Landroid/view/View;)V", new JValue (view));
+		JavaCalls (given, "android/support/v4/view/ViewPropertyAnimatorListener", "onAnimationCancel", "(Landroid/view/View;)V", new JValue (view));
+		JavaCalls (given, "android/support/v4/view/ViewPropertyAnimatorListener", "onAnimationEnd", "(Landroid/view/View;)V", new JValue (view));
 		Show ();
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime's Android.Views bindings: View, ViewGroup and its layout params,
-// MotionEvent and IMenuItem, with only the members that the bindings, the example and the tests call.
+// MotionEvent, IMenuItem and Animations.IInterpolator, with only the members that the bindings, the example and the tests call.
 using System;
 using Android.Runtime;
 
@@ -58,5 +58,17 @@ namespace Android.Views {
 	[Register ("android/view/MenuItem", DoNotGenerateAcw = true)]
 	internal sealed class IMenuItemInvoker : Java.Lang.Object, IMenuItem {
 		public IMenuItemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Views.Animations {
+
+	[Register ("android/view/animation/Interpolator", "", "Android.Views.Animations.IInterpolatorInvoker")]
+	public interface IInterpolator : IJavaObject {
+	}
+
+	[Register ("android/view/animation/Interpolator", DoNotGenerateAcw = true)]
+	internal sealed class IInterpolatorInvoker : Java.Lang.Object, IInterpolator {
+		public IInterpolatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 }
