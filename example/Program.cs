@@ -8,6 +8,7 @@ using Android.Support.V4.Content;
 using Android.Support.V4.App;
 using Android.Support.V4.Provider;
 using Android.Support.V4.View;
+using Android.Support.V4.View.Accessibility;
 using Android.Support.V4.Widget;
 using Android.Views;
 
@@ -22,6 +23,7 @@ static class Program {
 		DragHelper (context);
 		DrawerToggle (context);
 		Animator (context);
+		ExploreByTouch (context);
 	}
 
 	/// <summary>Prints the calls that reached Java's own methods since the mark, then moves the mark.</summary>
@@ -234,6 +236,52 @@ static class Program {
 		JavaCalls (updates, "android/support/v4/view/ViewPropertyAnimatorUpdateListener", "onAnimationUpdate", "(Landroid/view/View;)V", new JValue (view));
 		JavaCalls (given, "android/support/v4/view/ViewPropertyAnimatorListener", "onAnimationCancel", "(Landroid/view/View;)V", new JValue (view));
 		JavaCalls (given, "android/support/v4/view/ViewPropertyAnimatorListener", "onAnimationEnd", "(Landroid/view/View;)V", new JValue (view));
+		Show ();
+	}
+
+	/// <summary>A host view drawn as two virtual buttons, ids 1 and 2, left and right of x = 50.</summary>
+	class TwoButtons : ExploreByTouchHelper {
+		public TwoButtons (View host) : base (host) {}
+		protected override int GetVirtualViewAt (float x, float y) => x < 50 ? 1 : 2;
+		protected override void GetVisibleVirtualViews (System.Collections.Generic.IList<Java.Lang.Integer> virtualViewIds)
+		{
+			virtualViewIds.Add (new Java.Lang.Integer (1));
+			virtualViewIds.Add (new Java.Lang.Integer (2));
+		}
+		protected override void OnPopulateNodeForVirtualView (int virtualViewId, AccessibilityNodeInfoCompat node)
+			=> Console.WriteLine ($"   managed: OnPopulateNodeForVirtualView ({virtualViewId}, {node.GetType ().Name})");
+		protected override void OnPopulateEventForVirtualView (int virtualViewId, Android.Views.Accessibility.AccessibilityEvent e)
+			=> Console.WriteLine ($"   managed: OnPopulateEventForVirtualView ({virtualViewId}, {e.GetType ().Name})");
+		protected override bool OnPerformActionForVirtualView (int virtualViewId, int action, Android.OS.Bundle arguments)
+		{
+			Console.WriteLine ($"   managed: OnPerformActionForVirtualView ({virtualViewId}, action {action})");
+			return action == 16;
+		}
+	}
+
+	static void ExploreByTouch (Context context)
+	{
+		Console.WriteLine ("== ExploreByTouchHelper: a managed helper over a host view, calls into the Java helper");
+		var host = new View (context);
+		var helper = new TwoButtons (host);
+		Console.WriteLine ($"   managed: DispatchHoverEvent {helper.DispatchHoverEvent (MotionEvent.Obtain (0, 0, 7, 70f, 5f, 0))}");
+		Console.WriteLine ($"   managed: SendEventForVirtualView {helper.SendEventForVirtualView (2, 32768)}");
+		helper.InvalidateRoot ();
+		Console.WriteLine ($"   managed: FocusedVirtualView {helper.FocusedVirtualView}, provider {helper.GetAccessibilityNodeProvider (host)?.GetType ().Name}");
+		Show ();
+
+		Console.WriteLine ("== ExploreByTouchHelper: overrides reached when Java calls the helper");
+		const string klass = "android/support/v4/widget/ExploreByTouchHelper";
+		var at = JNIEnv.CallIntMethod (helper.Handle, Method (klass, "getVirtualViewAt", "(FF)I"), new JValue (70f), new JValue (5f));
+		var ids = JavaList<Java.Lang.Integer>.ToLocalJniHandle (new System.Collections.Generic.List<Java.Lang.Integer> ());
+		JavaCalls (helper.Handle, klass, "getVisibleVirtualViews", "(Ljava/util/List;)V", new JValue (ids));
+		Console.WriteLine ($"   java: getVirtualViewAt (70, 5) -> {at}; the list Java passed now holds [{string.Join (", ", JavaList<Java.Lang.Integer>.FromJniHandle (ids, JniHandleOwnership.DoNotTransfer))}]");
+		var node = JNIEnv.StartCreateInstance ("android/support/v4/view/accessibility/AccessibilityNodeInfoCompat", "()V");
+		JavaCalls (helper.Handle, klass, "onPopulateNodeForVirtualView", "(ILandroid/support/v4/view/accessibility/AccessibilityNodeInfoCompat;)V", new JValue (1), new JValue (node));
+		var ev = JNIEnv.StartCreateInstance ("android/view/accessibility/AccessibilityEvent", "()V");
+		JavaCalls (helper.Handle, klass, "onPopulateEventForVirtualView", "(ILandroid/view/accessibility/AccessibilityEvent;)V", new JValue (2), new JValue (ev));
+		var clicked = JNIEnv.CallBooleanMethod (helper.Handle, Method (klass, "onPerformActionForVirtualView", "(IILandroid/os/Bundle;)Z"), new JValue (1), new JValue (16), new JValue (new Android.OS.Bundle ()));
+		Console.WriteLine ($"   java: onPerformActionForVirtualView (1, click) -> {clicked}");
 		Show ();
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android runtime's Android.OS bindings: Parcel, IParcelable and
+// Stand-in for the Android runtime's Android.OS bindings: Parcel, Bundle, IParcelable and
 // IParcelableCreator, with only the members that are called.
 using System;
 using Android.Runtime;
@@ -26,5 +26,22 @@ namespace Android.OS {
 	[Register ("android/os/Parcelable$Creator", DoNotGenerateAcw = true)]
 	internal sealed class IParcelableCreatorInvoker : Java.Lang.Object, IParcelableCreator {
 		public IParcelableCreatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.OS {
+
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed class Bundle : Java.Lang.Object {
+		static IntPtr class_ref => JNIEnv.FindClass ("android/os/Bundle");
+
+		public Bundle (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public Bundle () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		}
 	}
 }

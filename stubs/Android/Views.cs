@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime's Android.Views bindings: View, ViewGroup and its layout params,
-// MotionEvent, IMenuItem and Animations.IInterpolator, with only the members that the bindings, the example and the tests call.
+// MotionEvent, IMenuItem, Animations.IInterpolator and Accessibility.AccessibilityEvent, with only the members that the bindings, the example and the tests call.
 using System;
 using Android.Runtime;
 
@@ -70,5 +70,13 @@ namespace Android.Views.Animations {
 	[Register ("android/view/animation/Interpolator", DoNotGenerateAcw = true)]
 	internal sealed class IInterpolatorInvoker : Java.Lang.Object, IInterpolator {
 		public IInterpolatorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+	}
+}
+
+namespace Android.Views.Accessibility {
+
+	[Register ("android/view/accessibility/AccessibilityEvent", DoNotGenerateAcw = true)]
+	public sealed class AccessibilityEvent : Java.Lang.Object {
+		public AccessibilityEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }

@@ -97,6 +97,26 @@ namespace Java.Lang {
 
 namespace Java.Lang {
 
+	/// <summary>A boxed int: the Java object keeps the value in its value field.</summary>
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed class Integer : Object {
+		static IntPtr class_ref => JNIEnv.FindClass ("java/lang/Integer");
+		static IntPtr value_field => JNIEnv.GetFieldID (class_ref, "value", "I");
+
+		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		public Integer (int value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue (value)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.SetField (Handle, value_field, value);
+		}
+
+		public int IntValue () => JNIEnv.GetIntField (Handle, value_field);
+
+		public override string ToString () => IntValue ().ToString ();
+	}
+
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
 	public sealed class Class : Object {
 		public Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}

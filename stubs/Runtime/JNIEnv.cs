@@ -139,6 +139,16 @@ namespace Android.Runtime {
 		public static T [] GetArray<T> (IntPtr array, JniHandleOwnership transfer) where T : class, IJavaObject
 			=> array == IntPtr.Zero ? null : Obj (array).Items.Select (h => Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.DoNotTransfer)).ToArray ();
 
+		/// <summary>A Java list or array's items, and a new list object holding the given ones.</summary>
+		internal static IntPtr [] ItemsOf (IntPtr list) => Obj (list).Items;
+		internal static void SetItems (IntPtr list, IntPtr [] items) => Obj (list).Items = items;
+		internal static IntPtr NewList (IntPtr [] items)
+		{
+			var handle = NewObject ("java/util/ArrayList");
+			Obj (handle).Items = items;
+			return handle;
+		}
+
 		// ---- managed peers ----
 
 		internal static void SetPeer (IntPtr handle, Java.Lang.Object peer)

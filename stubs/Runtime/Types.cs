@@ -1,6 +1,7 @@
 // Stand-in for the Android runtime (Android.Runtime): the small types that the bindings use to
-// describe Java classes and to pass values across JNI. See README.md and JNIEnv.cs.
+// describe Java classes and to pass values across JNI, and JavaList, a managed view of a Java list. See README.md and JNIEnv.cs.
 using System;
+using System.Linq;
 
 namespace Android.Runtime {
 
@@ -69,5 +70,34 @@ namespace Android.Runtime {
 	public static class CharSequence {
 		public static IntPtr ToLocalJniHandle (Java.Lang.ICharSequence value) => value == null ? IntPtr.Zero : value.Handle;
 		public static IntPtr ToLocalJniHandle (string value) => JNIEnv.NewString (value);
+	}
+}
+
+namespace Android.Runtime {
+
+	/// <summary>
+	/// A managed view of a Java list: reads come from the Java object's items, and every change is
+	/// written back to it, so that Java sees what managed code adds.
+	/// </summary>
+	public sealed class JavaList<T> : System.Collections.ObjectModel.Collection<T> where T : class, IJavaObject {
+		public IntPtr Handle { get; }
+
+		JavaList (IntPtr handle) : base (JNIEnv.ItemsOf (handle).Select (h => Java.Lang.Object.GetObject<T> (h, JniHandleOwnership.DoNotTransfer)).ToList ())
+		{
+			Handle = handle;
+		}
+
+		public static JavaList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+			=> handle == IntPtr.Zero ? null : new JavaList<T> (handle);
+
+		public static IntPtr ToLocalJniHandle (System.Collections.Generic.IList<T> items)
+			=> items == null ? IntPtr.Zero : items is JavaList<T> list ? list.Handle : JNIEnv.NewList (items.Select (x => x?.Handle ?? IntPtr.Zero).ToArray ());
+
+		void WriteBack () => JNIEnv.SetItems (Handle, Items.Select (x => x?.Handle ?? IntPtr.Zero).ToArray ());
+
+		protected override void InsertItem (int index, T item) { base.InsertItem (index, item); WriteBack (); }
+		protected override void SetItem (int index, T item) { base.SetItem (index, item); WriteBack (); }
+		protected override void RemoveItem (int index) { base.RemoveItem (index); WriteBack (); }
+		protected override void ClearItems () { base.ClearItems (); WriteBack (); }
 	}
 }
