@@ -5,6 +5,7 @@ using System.Linq;
 using Android.Content;
 using Android.Runtime;
 using Android.Support.V4.Content;
+using Android.Support.V4.Graphics.Drawable;
 using Android.Support.V4.App;
 using Android.Support.V4.Provider;
 using Android.Support.V4.View;
@@ -24,6 +25,7 @@ static class Program {
 		DrawerToggle (context);
 		Animator (context);
 		ExploreByTouch (context);
+		RoundedBitmaps ();
 	}
 
 	/// <summary>Prints the calls that reached Java's own methods since the mark, then moves the mark.</summary>
@@ -282,6 +284,20 @@ static class Program {
 		JavaCalls (helper.Handle, klass, "onPopulateEventForVirtualView", "(ILandroid/view/accessibility/AccessibilityEvent;)V", new JValue (2), new JValue (ev));
 		var clicked = JNIEnv.CallBooleanMethod (helper.Handle, Method (klass, "onPerformActionForVirtualView", "(IILandroid/os/Bundle;)Z"), new JValue (1), new JValue (16), new JValue (new Android.OS.Bundle ()));
 		Console.WriteLine ($"   java: onPerformActionForVirtualView (1, click) -> {clicked}");
+		Show ();
+	}
+
+	static void RoundedBitmaps ()
+	{
+		Console.WriteLine ("== RoundedBitmapDrawable: the drawable Java's factory hands out, set, read and drawn");
+		// Posing as Java's factory: the app receives the Java drawable as a handle.
+		var drawable = Java.Lang.Object.GetObject<RoundedBitmapDrawable> (JNIEnv.StartCreateInstance ("android/support/v4/graphics/drawable/RoundedBitmapDrawable", "()V"), JniHandleOwnership.TransferLocalRef);
+		drawable.CornerRadius = 12f;
+		drawable.SetAntiAlias (true);
+		drawable.Gravity = 17;
+		drawable.SetAlpha (128);
+		drawable.Draw (new Android.Graphics.Canvas ());
+		Console.WriteLine ($"   managed: {drawable.GetType ().Name}: CornerRadius {drawable.CornerRadius}, HasAntiAlias {drawable.HasAntiAlias}, Gravity {drawable.Gravity}, Alpha {drawable.Alpha}, Paint {drawable.Paint?.GetType ().Name}, Opacity {drawable.Opacity}");
 		Show ();
 	}
 }

@@ -1,9 +1,24 @@
 // Stand-in for the Android runtime's Android.Graphics and Android.Graphics.Drawables bindings:
-// Canvas, Drawable, ColorDrawable and InsetDrawable, with only the members that are called.
+// Bitmap, Canvas, ColorFilter, Paint, Drawable, ColorDrawable and InsetDrawable, with only the members that are called.
 using System;
 using Android.Runtime;
 
 namespace Android.Graphics {
+
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public class Bitmap : Java.Lang.Object {
+		public Bitmap (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/graphics/ColorFilter", DoNotGenerateAcw = true)]
+	public class ColorFilter : Java.Lang.Object {
+		public ColorFilter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/graphics/Paint", DoNotGenerateAcw = true)]
+	public class Paint : Java.Lang.Object {
+		public Paint (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
 
 	[Register ("android/graphics/Canvas", DoNotGenerateAcw = true)]
 	public class Canvas : Java.Lang.Object {
@@ -21,10 +36,24 @@ namespace Android.Graphics {
 }
 
 namespace Android.Graphics.Drawables {
+	using Android.Graphics;
 
 	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
 	public abstract class Drawable : Java.Lang.Object {
+		static IntPtr class_ref => JNIEnv.FindClass ("android/graphics/drawable/Drawable");
+
 		protected Drawable (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public virtual void Draw (Canvas canvas)
+			=> JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "draw", "(Landroid/graphics/Canvas;)V"), new JValue (canvas));
+
+		public virtual int Opacity => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (class_ref, "getOpacity", "()I"));
+
+		public virtual void SetAlpha (int alpha)
+			=> JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setAlpha", "(I)V"), new JValue (alpha));
+
+		public virtual void SetColorFilter (ColorFilter colorFilter)
+			=> JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (class_ref, "setColorFilter", "(Landroid/graphics/ColorFilter;)V"), new JValue (colorFilter));
 
 		[Register ("android/graphics/drawable/Drawable$Callback", "", "")]
 		public interface ICallback : IJavaObject {

@@ -285,7 +285,7 @@ namespace Android.Runtime {
 		}
 
 		/// <summary>
-		/// Java's own method: logged; setX(v, rest) keeps v under X(rest) for getX(rest) / isX(rest);
+		/// Java's own method: logged; setX(v, rest) keeps v under X(rest) for getX / isX / hasX(rest);
 		/// a method returning the object's own class (not a getter) hands back the object; another
 		/// object return is a new stand-in object of the declared class; else the type's default.
 		/// </summary>
@@ -298,7 +298,7 @@ namespace Android.Runtime {
 				var setter = Property (m.Name, "set");
 				if (setter != null && args.Length > 0)
 					o.Values [Key (setter, args.Skip (1))] = args [0];
-				var getter = Property (m.Name, "get") ?? Property (m.Name, "is");
+				var getter = Property (m.Name, "get") ?? Property (m.Name, "is") ?? Property (m.Name, "has");
 				if (getter != null && o.Values.TryGetValue (Key (getter, args), out var kept))
 					return kept;
 			}
