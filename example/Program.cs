@@ -26,6 +26,7 @@ static class Program {
 		Animator (context);
 		ExploreByTouch (context);
 		RoundedBitmaps ();
+		ListFragments (context);
 	}
 
 	/// <summary>Prints the calls that reached Java's own methods since the mark, then moves the mark.</summary>
@@ -298,6 +299,29 @@ static class Program {
 		drawable.SetAlpha (128);
 		drawable.Draw (new Android.Graphics.Canvas ());
 		Console.WriteLine ($"   managed: {drawable.GetType ().Name}: CornerRadius {drawable.CornerRadius}, HasAntiAlias {drawable.HasAntiAlias}, Gravity {drawable.Gravity}, Alpha {drawable.Alpha}, Paint {drawable.Paint?.GetType ().Name}, Opacity {drawable.Opacity}");
+		Show ();
+	}
+
+	class Contacts : ListFragment {
+		public override void OnListItemClick (Android.Widget.ListView l, View v, int position, long id)
+			=> Console.WriteLine ($"   managed: Contacts.OnListItemClick (position {position}, id {id}, list {l.GetType ().Name})");
+	}
+
+	static void ListFragments (Context context)
+	{
+		Console.WriteLine ("== ListFragment: adapter, list view, shown, selection and empty text through the Java fragment");
+		var fragment = new Contacts ();
+		var adapter = Java.Lang.Object.GetObject<Android.Widget.IListAdapter> (JNIEnv.StartCreateInstance ("android/widget/ArrayAdapter", "()V"), JniHandleOwnership.TransferLocalRef);
+		fragment.ListAdapter = adapter;
+		fragment.SetListShown (true);
+		fragment.SetSelection (2);
+		fragment.SetEmptyText ("No contacts");
+		Console.WriteLine ($"   managed: ListAdapter is the one set: {fragment.ListAdapter.Handle == adapter.Handle}, ListView {fragment.ListView?.GetType ().Name}, SelectedItemPosition {fragment.SelectedItemPosition}");
+		Show ();
+
+		Console.WriteLine ("== ListFragment: OnListItemClick override reached when Java calls the fragment");
+		var list = fragment.ListView;
+		JavaCalls (fragment.Handle, "android/support/v4/app/ListFragment", "onListItemClick", "(Landroid/widget/ListView;Landroid/view/View;IJ)V", new JValue (list), new JValue (new View (context)), new JValue (2), new JValue (42L));
 		Show ();
 	}
 }
