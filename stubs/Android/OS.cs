@@ -1,5 +1,5 @@
-// Stand-in for the Android runtime's Android.OS bindings: Parcel, Bundle, IParcelable and
-// IParcelableCreator, with only the members that are called.
+// Stand-in for the Android runtime's Android.OS bindings: Parcel, Bundle, Handler, ResultReceiver,
+// IParcelable, IParcelableCreator and ParcelableWriteFlags, with only the members that are called.
 using System;
 using Android.Runtime;
 
@@ -43,5 +43,21 @@ namespace Android.OS {
 			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
 		}
+	}
+
+	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
+	public class Handler : Java.Lang.Object {
+		public Handler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Register ("android/os/ResultReceiver", DoNotGenerateAcw = true)]
+	public class ResultReceiver : Java.Lang.Object {
+		public ResultReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	[Flags]
+	public enum ParcelableWriteFlags {
+		None = 0,
+		ReturnValue = 1,
 	}
 }

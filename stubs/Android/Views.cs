@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime's Android.Views bindings: View, ViewGroup and its layout params,
-// MotionEvent, IMenuItem, Animations.IInterpolator and Accessibility.AccessibilityEvent, with only the members that the bindings, the example and the tests call.
+// MotionEvent, KeyEvent, IMenuItem, Animations.IInterpolator and Accessibility.AccessibilityEvent, with only the members that the bindings, the example and the tests call.
 using System;
 using Android.Runtime;
 
@@ -49,6 +49,29 @@ namespace Android.Views {
 
 		public static MotionEvent Obtain (long downTime, long eventTime, int action, float x, float y, int metaState)
 			=> GetObject<MotionEvent> (JNIEnv.CallStaticObjectMethod (class_ref, JNIEnv.GetStaticMethodID (class_ref, "obtain", "(JJIFFI)Landroid/view/MotionEvent;"), new JValue (downTime), new JValue (eventTime), new JValue (action), new JValue (x), new JValue (y), new JValue (metaState)), JniHandleOwnership.TransferLocalRef);
+	}
+
+	[Register ("android/view/KeyEvent", DoNotGenerateAcw = true)]
+	public class KeyEvent : Java.Lang.Object {
+		static IntPtr class_ref => JNIEnv.FindClass ("android/view/KeyEvent");
+
+		public KeyEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public KeyEvent (KeyEventActions action, Keycode code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue ((int) action), new JValue ((int) code)), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue ((int) action), new JValue ((int) code));
+		}
+	}
+
+	public enum KeyEventActions {
+		Down = 0,
+		Up = 1,
+	}
+
+	public enum Keycode {
+		MediaPlayPause = 85,
 	}
 
 	[Register ("android/view/MenuItem", "", "Android.Views.IMenuItemInvoker")]
