@@ -7,6 +7,8 @@ using Android.Runtime;
 using Android.Support.V4.Content;
 using Android.Support.V4.Graphics.Drawable;
 using Android.Support.V4.App;
+using Android.Support.V4.Media;
+using Android.Support.V4.Media.Session;
 using Android.Support.V4.Provider;
 using Android.Support.V4.View;
 using Android.Support.V4.View.Accessibility;
@@ -27,6 +29,8 @@ static class Program {
 		ExploreByTouch (context);
 		RoundedBitmaps ();
 		ListFragments (context);
+		MediaSessions (context);
+		Transport ();
 	}
 
 	/// <summary>Prints the calls that reached Java's own methods since the mark, then moves the mark.</summary>
@@ -322,6 +326,173 @@ static class Program {
 		Console.WriteLine ("== ListFragment: OnListItemClick override reached when Java calls the fragment");
 		var list = fragment.ListView;
 		JavaCalls (fragment.Handle, "android/support/v4/app/ListFragment", "onListItemClick", "(Landroid/widget/ListView;Landroid/view/View;IJ)V", new JValue (list), new JValue (new View (context)), new JValue (2), new JValue (42L));
+		Show ();
+	}
+
+	class Player : MediaSessionCompat.Callback {
+		public override void OnPlay () => Console.WriteLine ("   managed: Player.OnPlay");
+		public override void OnPause () => Console.WriteLine ("   managed: Player.OnPause");
+		public override void OnSeekTo (long pos) => Console.WriteLine ($"   managed: Player.OnSeekTo ({pos})");
+		public override bool OnMediaButtonEvent (Intent mediaButtonEvent)
+		{
+			Console.WriteLine ($"   managed: Player.OnMediaButtonEvent (\"{mediaButtonEvent.Action}\") -> true");
+			return true;
+		}
+	}
+
+	class RemoteVolume : VolumeProviderCompat {
+		public RemoteVolume () : base (VolumeControlAbsolute, 20, 5) {}
+		public override void OnSetVolumeTo (int volume)
+		{
+			Console.WriteLine ($"   managed: RemoteVolume.OnSetVolumeTo ({volume})");
+			CurrentVolume = volume;
+		}
+		public override void OnAdjustVolume (int direction)
+		{
+			Console.WriteLine ($"   managed: RemoteVolume.OnAdjustVolume ({direction})");
+			CurrentVolume += direction;
+		}
+	}
+
+	class VolumeWatcher : VolumeProviderCompat.Callback {
+		public override void OnVolumeChanged (VolumeProviderCompat volumeProvider)
+			=> Console.WriteLine ($"   managed: VolumeWatcher.OnVolumeChanged, CurrentVolume {volumeProvider.CurrentVolume}");
+	}
+
+	class Display : MediaControllerCompat.Callback {
+		public override void OnPlaybackStateChanged (PlaybackStateCompat state) => Console.WriteLine ($"   managed: Display.OnPlaybackStateChanged ({state.GetType ().Name})");
+		public override void OnMetadataChanged (MediaMetadataCompat metadata) => Console.WriteLine ($"   managed: Display.OnMetadataChanged ({metadata.GetType ().Name})");
+		public override void OnSessionDestroyed () => Console.WriteLine ("   managed: Display.OnSessionDestroyed");
+	}
+
+	static void MediaSessions (Context context)
+	{
+		Console.WriteLine ("== MediaSessionCompat: callback, active, playback state, metadata, token and remote volume set through the Java session");
+		var session = new MediaSessionCompat (context, "demo");
+		var player = new Player ();
+		session.SetCallback (player);
+		session.Active = true;
+		// Posing as Java's builders: the app receives a playback state and metadata as handles.
+		var state = Java.Lang.Object.GetObject<PlaybackStateCompat> (JNIEnv.StartCreateInstance ("android/support/v4/media/session/PlaybackStateCompat", "()V"), JniHandleOwnership.TransferLocalRef);
+		var metadata = Java.Lang.Object.GetObject<MediaMetadataCompat> (JNIEnv.StartCreateInstance ("android/support/v4/media/MediaMetadataCompat", "()V"), JniHandleOwnership.TransferLocalRef);
+		session.SetPlaybackState (state);
+		session.SetMetadata (metadata);
+		var volume = new RemoteVolume ();
+		session.SetPlaybackToRemote (volume);
+		Console.WriteLine ($"   managed: Active {session.Active}, SessionToken {session.SessionToken?.GetType ().Name}");
+		Show ();
+
+		Console.WriteLine ("== MediaSessionCompat: callback overrides reached when Java calls them");
+		const string callback = "android/support/v4/media/session/MediaSessionCompat$Callback";
+		JavaCalls (player.Handle, callback, "onPlay", "()V");
+		JavaCalls (player.Handle, callback, "onPause", "()V");
+		JavaCalls (player.Handle, callback, "onSeekTo", "(J)V", new JValue (30000L));
+		var handled = JNIEnv.CallBooleanMethod (player.Handle, Method (callback, "onMediaButtonEvent", "(Landroid/content/Intent;)Z"), new JValue (new Intent ("android.intent.action.MEDIA_BUTTON")));
+		Console.WriteLine ($"   java: onMediaButtonEvent -> {handled}");
+		Show ();
+
+		Console.WriteLine ("== VolumeProviderCompat: current volume, maximum, control and callback through Java; overrides reached from Java");
+		volume.SetCallback (new VolumeWatcher ());
+		volume.CurrentVolume = 7;
+		Console.WriteLine ($"   managed: CurrentVolume {volume.CurrentVolume}, MaxVolume {volume.MaxVolume}, VolumeControl {volume.VolumeControl} (Java's answers; the stand-in keeps no constructor state)");
+		const string provider = "android/support/v4/media/VolumeProviderCompat";
+		JavaCalls (volume.Handle, provider, "onSetVolumeTo", "(I)V", new JValue (12));
+		JavaCalls (volume.Handle, provider, "onAdjustVolume", "(I)V", new JValue (-1));
+		Console.WriteLine ($"   managed: CurrentVolume now {volume.CurrentVolume}");
+		var watcher = Java.Lang.Object.GetObject<VolumeProviderCompat.Callback> (JNIEnv.Calls.Last (c => c.Name == "setCallback").Args [0].Handle, JniHandleOwnership.DoNotTransfer);
+		JavaCalls (watcher.Handle, provider + "$Callback", "onVolumeChanged", "(Landroid/support/v4/media/VolumeProviderCompat;)V", new JValue (volume));
+		Show ();
+
+		Console.WriteLine ("== MediaControllerCompat: built from the session and from its token; transport controls, state, metadata, playback info, media button");
+		var controller = new MediaControllerCompat (context, session);
+		var byToken = new MediaControllerCompat (context, session.SessionToken);
+		var controls = byToken.GetTransportControls ();
+		controls.Play ();
+		controls.Pause ();
+		controls.SeekTo (1000);
+		controls.SkipToNext ();
+		var display = new Display ();
+		controller.RegisterCallback (display);
+		var info = controller.GetPlaybackInfo ();
+		var dispatched = controller.DispatchMediaButtonEvent (new KeyEvent (KeyEventActions.Down, Keycode.MediaPlayPause));
+		Console.WriteLine ($"   managed: controls {controls.GetType ().Name}, PlaybackState {controller.PlaybackState?.GetType ().Name}, Metadata {controller.Metadata?.GetType ().Name}, PlaybackInfo {info?.GetType ().Name} (type {info.PlaybackType}, volume {info.CurrentVolume}/{info.MaxVolume}), media button dispatched {dispatched}");
+		Show ();
+
+		Console.WriteLine ("== MediaControllerCompat: callback overrides reached when Java calls them, then unregistered; the session released");
+		const string controllerCallback = "android/support/v4/media/session/MediaControllerCompat$Callback";
+		JavaCalls (display.Handle, controllerCallback, "onPlaybackStateChanged", "(Landroid/support/v4/media/session/PlaybackStateCompat;)V", new JValue (state));
+		JavaCalls (display.Handle, controllerCallback, "onMetadataChanged", "(Landroid/support/v4/media/MediaMetadataCompat;)V", new JValue (metadata));
+		controller.UnregisterCallback (display);
+		session.Release ();
+		JavaCalls (display.Handle, controllerCallback, "onSessionDestroyed", "()V");
+		Show ();
+	}
+
+	class Performer : TransportPerformer {
+		bool playing;
+		long position;
+		public override void OnStart () { playing = true; Console.WriteLine ("   managed: Performer.OnStart"); }
+		public override void OnStop () { playing = false; Console.WriteLine ("   managed: Performer.OnStop"); }
+		public override void OnPause () { playing = false; Console.WriteLine ("   managed: Performer.OnPause"); }
+		public override void OnSeekTo (long pos) { position = pos; Console.WriteLine ($"   managed: Performer.OnSeekTo ({pos})"); }
+		public override long OnGetDuration () => 180000;
+		public override long OnGetCurrentPosition () => position;
+		public override bool OnIsPlaying () => playing;
+	}
+
+	class Controller : TransportController {
+		readonly System.Collections.Generic.List<TransportStateListener> listeners = new System.Collections.Generic.List<TransportStateListener> ();
+		bool playing;
+		long position;
+		public override int BufferPercentage => 100;
+		public override long CurrentPosition => position;
+		public override long Duration => 180000;
+		public override bool IsPlaying => playing;
+		public override int TransportControlFlags => 0x3c;
+		public override void StartPlaying () { playing = true; Notify (); }
+		public override void PausePlaying () { playing = false; Notify (); }
+		public override void StopPlaying () { playing = false; position = 0; Notify (); }
+		public override void SeekTo (long pos) => position = pos;
+		public override void RegisterStateListener (TransportStateListener listener) => listeners.Add (listener);
+		public override void UnregisterStateListener (TransportStateListener listener) => listeners.Remove (listener);
+		void Notify ()
+		{
+			foreach (var listener in listeners)
+				listener.OnPlayingChanged (this);
+		}
+	}
+
+	class StateListener : TransportStateListener {
+		public override void OnPlayingChanged (TransportController controller)
+			=> Console.WriteLine ($"   managed: StateListener.OnPlayingChanged, IsPlaying {controller.IsPlaying}");
+	}
+
+	static void Transport ()
+	{
+		Console.WriteLine ("== TransportPerformer: overrides reached when Java calls the performer; its base methods call Java");
+		const string performer = "android/support/v4/media/TransportPerformer";
+		var perform = new Performer ();
+		JavaCalls (perform.Handle, performer, "onStart", "()V");
+		JavaCalls (perform.Handle, performer, "onSeekTo", "(J)V", new JValue (4000L));
+		var position = JNIEnv.CallLongMethod (perform.Handle, Method (performer, "onGetCurrentPosition", "()J"));
+		var playing = JNIEnv.CallBooleanMethod (perform.Handle, Method (performer, "onIsPlaying", "()Z"));
+		var duration = JNIEnv.CallLongMethod (perform.Handle, Method (performer, "onGetDuration", "()J"));
+		Console.WriteLine ($"   java: onGetCurrentPosition -> {position}, onIsPlaying -> {playing}, onGetDuration -> {duration}");
+		var down = perform.OnMediaButtonDown (85, new KeyEvent (KeyEventActions.Down, Keycode.MediaPlayPause));
+		Console.WriteLine ($"   managed: OnMediaButtonDown -> {down}, OnGetBufferPercentage -> {perform.OnGetBufferPercentage ()}");
+		Show ();
+
+		Console.WriteLine ("== TransportController and TransportStateListener: Java drives a managed controller, which tells the listeners");
+		const string controller = "android/support/v4/media/TransportController";
+		var control = new Controller ();
+		var listener = new StateListener ();
+		JavaCalls (control.Handle, controller, "registerStateListener", "(Landroid/support/v4/media/TransportStateListener;)V", new JValue (listener));
+		JavaCalls (control.Handle, controller, "startPlaying", "()V");
+		JavaCalls (control.Handle, controller, "seekTo", "(J)V", new JValue (9000L));
+		Console.WriteLine ($"   java: isPlaying -> {JNIEnv.CallBooleanMethod (control.Handle, Method (controller, "isPlaying", "()Z"))}, getCurrentPosition -> {JNIEnv.CallLongMethod (control.Handle, Method (controller, "getCurrentPosition", "()J"))}, getDuration -> {JNIEnv.CallLongMethod (control.Handle, Method (controller, "getDuration", "()J"))}");
+		var plain = new TransportStateListener ();
+		control.RegisterStateListener (plain);
+		JavaCalls (control.Handle, controller, "pausePlaying", "()V");
 		Show ();
 	}
 }

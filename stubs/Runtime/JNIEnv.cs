@@ -350,9 +350,11 @@ namespace Android.Runtime {
 			Delegate found = null;
 			for (var t = type; t != null && found == null; t = t.BaseType) {
 				foreach (var m in t.GetMethods (all | BindingFlags.DeclaredOnly)) {
-					var r = m.GetCustomAttribute<RegisterAttribute> (false);
+					var r = m.GetCustomAttribute<RegisterAttribute> (false) ?? PropertyOf (t, m)?.GetCustomAttribute<RegisterAttribute> (false);
 					if (r == null || r.Name != name || r.Signature != signature || string.IsNullOrEmpty (r.Connector))
 						continue;
+					if (!m.IsVirtual)
+						break;
 					var baseDefinition = m.GetBaseDefinition ();
 					var impl = type.GetMethods (all).Where (x => x.GetBaseDefinition () == baseDefinition)
 						.OrderBy (x => Depth (type, x.DeclaringType)).First ();
@@ -375,6 +377,10 @@ namespace Android.Runtime {
 				handlers [key] = found;
 			return found;
 		}
+
+		// A [Register] on a property stands for its getter.
+		static PropertyInfo PropertyOf (Type declaring, MethodInfo getter)
+			=> declaring.GetProperties (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly).FirstOrDefault (p => p.GetMethod == getter);
 
 		static int Depth (Type type, Type ancestor)
 		{
