@@ -55,9 +55,7 @@ namespace Android.OS {
 		public ResultReceiver (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 
-	[Flags]
 	public enum ParcelableWriteFlags {
 		None = 0,
-		ReturnValue = 1,
 	}
 }

@@ -67,7 +67,6 @@ namespace Android.Views {
 
 	public enum KeyEventActions {
 		Down = 0,
-		Up = 1,
 	}
 
 	public enum Keycode {
