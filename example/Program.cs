@@ -51,7 +51,7 @@ static class Program {
 		readonly string name;
 		public Receiver (string name) { this.name = name; }
 		public override void OnReceive (Context context, Intent intent)
-			=> Console.WriteLine ($"   managed: {name}.OnReceive got action \"{intent.Action}\"");
+			=> Console.WriteLine ($"   managed: {name}.OnReceive got action \"{intent.Action}\" with a {context.GetType ().Name}");
 	}
 
 	static void LocalBroadcasts (Context context)
@@ -69,8 +69,10 @@ static class Program {
 
 		Console.WriteLine ("== LocalBroadcastManager: Java delivers to each registered receiver, then both are unregistered");
 		var registered = JNIEnv.Calls.Where (c => c.Name == "registerReceiver").Select (c => c.Args [0].Handle).ToList ();
+		// Java delivers with its application context, a Java object that the app never wrapped.
+		var application = JNIEnv.StartCreateInstance ("android/app/Application", "()V");
 		foreach (var receiver in registered)
-			JavaCalls (receiver, "android/content/BroadcastReceiver", "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", new JValue (context), new JValue (receiver == first.Handle ? ping : new Intent ("demo.PONG")));
+			JavaCalls (receiver, "android/content/BroadcastReceiver", "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", new JValue (application), new JValue (receiver == first.Handle ? ping : new Intent ("demo.PONG")));
 		manager.UnregisterReceiver (first);
 		manager.UnregisterReceiver (second);
 		Show ();
@@ -214,6 +216,11 @@ static class Program {
 		JavaCalls (toggle.Handle, listener, "onDrawerSlide", "(Landroid/view/View;F)V", new JValue (drawer), new JValue (0.75f));
 		JavaCalls (toggle.Handle, listener, "onDrawerOpened", "(Landroid/view/View;)V", new JValue (drawer));
 		Show ();
+
+		Console.WriteLine ("== ActionBarDrawerToggle: the theme's up indicator from the toggle implementation that Java hands out");
+		var impl = Java.Lang.Object.GetObject<ActionBarDrawerToggle.ActionBarDrawerToggleImplHC> (JNIEnv.StartCreateInstance ("android/support/v4/app/ActionBarDrawerToggle$ActionBarDrawerToggleImplHC", "()V"), JniHandleOwnership.TransferLocalRef);
+		Console.WriteLine ($"   managed: GetThemeUpIndicator -> {impl.GetThemeUpIndicator (activity).GetType ().Name}");
+		Show ();
 	}
 
 	class AnimatorListener : Java.Lang.Object, IViewPropertyAnimatorListener, IViewPropertyAnimatorUpdateListener {
@@ -230,10 +237,9 @@ static class Program {
 		// Posing as Java's animate(view): the app receives the Java animator as a handle.
 		var animator = Java.Lang.Object.GetObject<ViewPropertyAnimatorCompat> (JNIEnv.StartCreateInstance ("android/support/v4/view/ViewPropertyAnimatorCompat", "(Landroid/view/View;)V", new JValue (view)), JniHandleOwnership.TransferLocalRef);
 		var listener = new AnimatorListener ();
-		var chained = animator.Alpha (0.5f).TranslationX (80f).TranslationY (-20f).SetDuration (300).SetListener (listener).SetUpdateListener (listener);
+		var chained = animator.ScaleX (1.5f).TranslationX (80f).TranslationY (-20f).SetDuration (300).SetListener (listener).SetUpdateListener (listener);
 		chained.Start ();
 		Console.WriteLine ($"   managed: the chain hands back the same animator: {ReferenceEquals (chained, animator)}");
-		animator.Cancel ();
 		Show ();
 
 		Console.WriteLine ("== ViewPropertyAnimatorCompat: listener methods reached when Java calls the listeners it was given");
@@ -274,7 +280,7 @@ static class Program {
 		Console.WriteLine ($"   managed: DispatchHoverEvent {helper.DispatchHoverEvent (MotionEvent.Obtain (0, 0, 7, 70f, 5f, 0))}");
 		Console.WriteLine ($"   managed: SendEventForVirtualView {helper.SendEventForVirtualView (2, 32768)}");
 		helper.InvalidateRoot ();
-		Console.WriteLine ($"   managed: FocusedVirtualView {helper.FocusedVirtualView}, provider {helper.GetAccessibilityNodeProvider (host)?.GetType ().Name}");
+		Console.WriteLine ($"   managed: FocusedVirtualView {helper.FocusedVirtualView}");
 		Show ();
 
 		Console.WriteLine ("== ExploreByTouchHelper: overrides reached when Java calls the helper");

@@ -86,5 +86,9 @@ public class DrawerTests {
 		var own = JavaSide.Last ("onDrawerSlide");
 		Assert.Equal ("android/support/v4/app/ActionBarDrawerToggle", own.Class);
 		Assert.Equal (0.75f, own.Args [1].Float);
+
+		var impl = Java.Lang.Object.GetObject<ActionBarDrawerToggle.ActionBarDrawerToggleImplBase> (JNIEnv.StartCreateInstance ("android/support/v4/app/ActionBarDrawerToggle$ActionBarDrawerToggleImplBase", "()V"), JniHandleOwnership.TransferLocalRef);
+		Assert.NotNull (impl.GetThemeUpIndicator (activity));
+		Assert.Equal (activity.Handle, JavaSide.Last ("getThemeUpIndicator").Args [0].Handle);
 	}
 }

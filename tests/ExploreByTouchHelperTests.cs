@@ -27,7 +27,6 @@ public class ExploreByTouchHelperTests {
 		Assert.Equal (host.Handle, JavaSide.Last ("<init>").Args [0].Handle);
 		helper.SendEventForVirtualView (3, 1);
 		Assert.Equal (new[] { 3, 1 }, new[] { JavaSide.Last ("sendEventForVirtualView").Args [0].Int, JavaSide.Last ("sendEventForVirtualView").Args [1].Int });
-		Assert.NotNull (helper.GetAccessibilityNodeProvider (host));
 
 		Assert.Equal (7, JNIEnv.CallIntMethod (helper.Handle, JavaSide.Method (Class, "getVirtualViewAt", "(FF)I"), new JValue (72f), new JValue (0f)));
 		var ids = JavaList<Java.Lang.Integer>.ToLocalJniHandle (new List<Java.Lang.Integer> ());

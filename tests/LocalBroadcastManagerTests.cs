@@ -6,8 +6,9 @@ using Xunit;
 public class LocalBroadcastManagerTests {
 
 	class Receiver : BroadcastReceiver {
+		public Context Context;
 		public Intent Received;
-		public override void OnReceive (Context context, Intent intent) => Received = intent;
+		public override void OnReceive (Context context, Intent intent) => (Context, Received) = (context, intent);
 	}
 
 	[Fact]
@@ -30,7 +31,9 @@ public class LocalBroadcastManagerTests {
 		manager.SendBroadcastSync (intent);
 		Assert.Equal (intent.Handle, JavaSide.Last ("sendBroadcastSync").Args [0].Handle);
 
-		JavaSide.Calls (register.Args [0].Handle, "android/content/BroadcastReceiver", "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", new JValue (context), new JValue (intent));
+		var application = JNIEnv.StartCreateInstance ("android/app/Application", "()V");
+		JavaSide.Calls (register.Args [0].Handle, "android/content/BroadcastReceiver", "onReceive", "(Landroid/content/Context;Landroid/content/Intent;)V", new JValue (application), new JValue (intent));
+		Assert.Equal (application, receiver.Context.Handle);
 		Assert.Same (intent, receiver.Received);
 		Assert.Equal ("test.ACTION", receiver.Received.Action);
 

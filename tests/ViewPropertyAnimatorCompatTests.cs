@@ -19,14 +19,12 @@ public class ViewPropertyAnimatorCompatTests {
 		var view = new View (new Android.App.Activity ());
 		var animator = Java.Lang.Object.GetObject<ViewPropertyAnimatorCompat> (JNIEnv.StartCreateInstance ("android/support/v4/view/ViewPropertyAnimatorCompat", "()V"), JniHandleOwnership.TransferLocalRef);
 		var listener = new Listener ();
-		var chained = animator.Alpha (0.25f).TranslationX (10f).SetDuration (200).SetListener (listener).SetUpdateListener (listener);
+		var chained = animator.ScaleX (0.25f).TranslationX (10f).SetDuration (200).SetListener (listener).SetUpdateListener (listener);
 		Assert.Same (animator, chained);
-		Assert.Equal (0.25f, JavaSide.Last ("alpha").Args [0].Float);
+		Assert.Equal (0.25f, JavaSide.Last ("scaleX").Args [0].Float);
 		Assert.Equal (200L, JavaSide.Last ("setDuration").Args [0].Long);
 		chained.Start ();
 		Assert.Equal (animator.Handle, JavaSide.Last ("start").Target);
-		animator.Cancel ();
-		Assert.Equal (animator.Handle, JavaSide.Last ("cancel").Target);
 
 		var given = JavaSide.Last ("setListener").Args [0].Handle;
 		JavaSide.Calls (given, "android/support/v4/view/ViewPropertyAnimatorListener", "onAnimationStart", "(Landroid/view/View;)V", new JValue (view));

@@ -5,8 +5,8 @@ namespace Android.Support.V4.View {
 
 	/// <summary>
 	/// The part of the animator binding that the other file reads: the Java class, the wrapping
-	/// constructor, the cached method IDs and delegates, and the members Alpha, Cancel,
-	/// TranslationY and the handler of RotationYBy. An app gets its animator from Java.
+	/// constructor, the cached method IDs and delegates, the member TranslationY and the
+	/// handler of RotationYBy. An app gets its animator from Java.
 	/// </summary>
 	[global::Android.Runtime.Register ("android/support/v4/view/ViewPropertyAnimatorCompat", DoNotGenerateAcw=true)]
 	public partial class ViewPropertyAnimatorCompat {
@@ -55,32 +55,6 @@ namespace Android.Support.V4.View {
 		static Delegate cb_translationX_F;
 		static Delegate cb_translationY_F;
 
-		static Delegate cb_alpha_F;
-		static Delegate GetAlpha_FHandler ()
-		{
-			if (cb_alpha_F == null)
-				cb_alpha_F = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float, IntPtr>) n_Alpha_F);
-			return cb_alpha_F;
-		}
-
-		static IntPtr n_Alpha_F (IntPtr jnienv, IntPtr native__this, float value)
-		{
-			global::Android.Support.V4.View.ViewPropertyAnimatorCompat __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			return JNIEnv.ToLocalJniHandle (__this.Alpha (value));
-		}
-
-		static IntPtr id_alpha_F;
-		[Android.Runtime.Register ("alpha", "(F)Landroid/support/v4/view/ViewPropertyAnimatorCompat;", "GetAlpha_FHandler")]
-		public virtual unsafe global::Android.Support.V4.View.ViewPropertyAnimatorCompat Alpha (float value)
-		{
-			if (id_alpha_F == IntPtr.Zero)
-				id_alpha_F = JNIEnv.GetMethodID (class_ref, "alpha", "(F)Landroid/support/v4/view/ViewPropertyAnimatorCompat;");
-			if (GetType () == ThresholdType)
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat> (JNIEnv.CallObjectMethod (Handle, id_alpha_F, new JValue (value)), JniHandleOwnership.TransferLocalRef);
-			else
-				return global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "alpha", "(F)Landroid/support/v4/view/ViewPropertyAnimatorCompat;"), new JValue (value)), JniHandleOwnership.TransferLocalRef);
-		}
-
 		static IntPtr id_translationY_F;
 		[Android.Runtime.Register ("translationY", "(F)Landroid/support/v4/view/ViewPropertyAnimatorCompat;", "GetTranslationY_FHandler")]
 		public virtual unsafe global::Android.Support.V4.View.ViewPropertyAnimatorCompat TranslationY (float value)
@@ -105,32 +79,6 @@ namespace Android.Support.V4.View {
 		{
 			global::Android.Support.V4.View.ViewPropertyAnimatorCompat __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return JNIEnv.ToLocalJniHandle (__this.RotationYBy (value));
-		}
-
-		static Delegate cb_cancel;
-		static Delegate GetCancelHandler ()
-		{
-			if (cb_cancel == null)
-				cb_cancel = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Cancel);
-			return cb_cancel;
-		}
-
-		static void n_Cancel (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Android.Support.V4.View.ViewPropertyAnimatorCompat __this = global::Java.Lang.Object.GetObject<global::Android.Support.V4.View.ViewPropertyAnimatorCompat> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.Cancel ();
-		}
-
-		static IntPtr id_cancel;
-		[Android.Runtime.Register ("cancel", "()V", "GetCancelHandler")]
-		public virtual unsafe void Cancel ()
-		{
-			if (id_cancel == IntPtr.Zero)
-				id_cancel = JNIEnv.GetMethodID (class_ref, "cancel", "()V");
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_cancel);
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "cancel", "()V"));
 		}
 	}
 }

@@ -1,4 +1,4 @@
-// Stand-in for the Android runtime's Android.Content bindings: Context, Intent, IntentFilter and
+// Stand-in for the Android runtime's Android.Content bindings: Context (with its Invoker), Intent, IntentFilter and
 // BroadcastReceiver, and Android.Content.Res.Configuration, with only the members that the bindings, the example and the tests call.
 using System;
 using Android.Runtime;
@@ -9,6 +9,11 @@ namespace Android.Content {
 	public abstract class Context : Java.Lang.Object {
 		protected Context () {}
 		protected Context (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+
+	/// <summary>Wraps a Java context whose class has no binding, such as the application context.</summary>
+	internal sealed class ContextInvoker : Context {
+		public ContextInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
 

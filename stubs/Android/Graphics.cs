@@ -1,5 +1,5 @@
 // Stand-in for the Android runtime's Android.Graphics and Android.Graphics.Drawables bindings:
-// Bitmap, Canvas, ColorFilter, Paint, Drawable, ColorDrawable and InsetDrawable, with only the members that are called.
+// Bitmap, Canvas, ColorFilter, Paint, Drawable (with its Invoker), ColorDrawable and InsetDrawable, with only the members that are called.
 using System;
 using Android.Runtime;
 
@@ -58,6 +58,11 @@ namespace Android.Graphics.Drawables {
 		[Register ("android/graphics/drawable/Drawable$Callback", "", "")]
 		public interface ICallback : IJavaObject {
 		}
+	}
+
+	/// <summary>Wraps a Java drawable whose class has no binding.</summary>
+	internal sealed class DrawableInvoker : Drawable {
+		public DrawableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 	}
 
 	[Register ("android/graphics/drawable/ColorDrawable", DoNotGenerateAcw = true)]

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace Android.Support.V4.View.Accessibility {
 
 	/// <summary>
-	/// Binds the Java provider through which accessibility services reach the virtual views of a host. Java hands it to managed overrides, which pass it back to Java.
+	/// Binds the Java provider through which accessibility services reach the virtual views of a host; ExploreByTouchHelper's node provider extends it.
 	/// </summary>
 	[global::Android.Runtime.Register ("android/support/v4/view/accessibility/AccessibilityNodeProviderCompat", DoNotGenerateAcw=true)]
 	public class AccessibilityNodeProviderCompat : global::Java.Lang.Object {
