@@ -5,8 +5,7 @@ namespace Android.Support.V4.View {
 
 	/// <summary>
 	/// Binds the Java accessibility delegate that the drawer's delegates and ExploreByTouchHelper
-	/// extend. Calls go to the Java class that class_ref names; a managed subclass's overrides are
-	/// reached from Java through the n_ methods.
+	/// extend; only the wrapping constructor and the class lookup that its subclasses use.
 	/// </summary>
 	[global::Android.Runtime.Register ("android/support/v4/view/AccessibilityDelegateCompat", DoNotGenerateAcw=true)]
 	public class AccessibilityDelegateCompat : global::Java.Lang.Object {
