@@ -20,11 +20,11 @@ namespace Android.Support.V4.Media {
 		/// constructor's volumeControl argument and the VolumeControl property deal in.
 		/// </summary>
 		[global::Android.Runtime.Register ("VOLUME_CONTROL_ABSOLUTE")]
-		public const int VolumeControlAbsolute = (int) 2;
+		public const int VolumeControlAbsolute = 2;
 		[global::Android.Runtime.Register ("VOLUME_CONTROL_FIXED")]
-		public const int VolumeControlFixed = (int) 0;
+		public const int VolumeControlFixed = 0;
 		[global::Android.Runtime.Register ("VOLUME_CONTROL_RELATIVE")]
-		public const int VolumeControlRelative = (int) 1;
+		public const int VolumeControlRelative = 1;
 		/// <summary>
 		/// Filled by JNIEnv.FindClass through class_ref on first use and reused afterwards. The
 		/// `new` modifier hides the base class's own handle, so each binding type keeps its own

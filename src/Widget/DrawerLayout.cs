@@ -1033,7 +1033,7 @@ namespace Android.Support.V4.Widget
         public void SetDrawerTitle (int edgeGravity, string title)
         {
             global::Java.Lang.String jls_title = title == null ? null : new global::Java.Lang.String (title);
-            SetDrawerTitle (edgeGravity, (global::Java.Lang.ICharSequence) jls_title);
+            SetDrawerTitle (edgeGravity, jls_title);
             // Disposing releases this wrapper's reference to the temporary Java string at once
             // instead of waiting for garbage collection. If Java kept the title, its own reference
             // keeps the string alive.
@@ -1408,7 +1408,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_annotationType == IntPtr.Zero)
                     id_annotationType = JNIEnv.GetMethodID (class_ref, "annotationType", "()Ljava/lang/Class;");
-                return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate cb_equals_Ljava_lang_Object_;
@@ -1442,7 +1442,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
                     id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
-                bool __rm = JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_equals_Ljava_lang_Object_, new JValue (obj));
+                bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, new JValue (obj));
                 return __rm;
             }
 
@@ -1474,7 +1474,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_hashCode == IntPtr.Zero)
                     id_hashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
-                return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_hashCode);
+                return JNIEnv.CallIntMethod  (Handle, id_hashCode);
             }
 
             static Delegate cb_toString;
@@ -1506,7 +1506,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_toString == IntPtr.Zero)
                     id_toString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
-                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_toString), JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_toString), JniHandleOwnership.TransferLocalRef);
             }
 
         }
@@ -1611,7 +1611,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_annotationType == IntPtr.Zero)
                     id_annotationType = JNIEnv.GetMethodID (class_ref, "annotationType", "()Ljava/lang/Class;");
-                return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate cb_equals_Ljava_lang_Object_;
@@ -1645,7 +1645,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
                     id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
-                bool __rm = JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_equals_Ljava_lang_Object_, new JValue (obj));
+                bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, new JValue (obj));
                 return __rm;
             }
 
@@ -1673,7 +1673,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_hashCode == IntPtr.Zero)
                     id_hashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
-                return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_hashCode);
+                return JNIEnv.CallIntMethod  (Handle, id_hashCode);
             }
 
             static Delegate cb_toString;
@@ -1701,7 +1701,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_toString == IntPtr.Zero)
                     id_toString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
-                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_toString), JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_toString), JniHandleOwnership.TransferLocalRef);
             }
 
         }
@@ -1789,7 +1789,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_annotationType == IntPtr.Zero)
                     id_annotationType = JNIEnv.GetMethodID (class_ref, "annotationType", "()Ljava/lang/Class;");
-                return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
+                return global::Java.Lang.Object.GetObject<Java.Lang.Class> (JNIEnv.CallObjectMethod  (Handle, id_annotationType), JniHandleOwnership.TransferLocalRef);
             }
 
             static Delegate cb_equals_Ljava_lang_Object_;
@@ -1818,7 +1818,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_equals_Ljava_lang_Object_ == IntPtr.Zero)
                     id_equals_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "equals", "(Ljava/lang/Object;)Z");
-                bool __rm = JNIEnv.CallBooleanMethod  (((global::Java.Lang.Object) this).Handle, id_equals_Ljava_lang_Object_, new JValue (obj));
+                bool __rm = JNIEnv.CallBooleanMethod  (Handle, id_equals_Ljava_lang_Object_, new JValue (obj));
                 return __rm;
             }
 
@@ -1846,7 +1846,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_hashCode == IntPtr.Zero)
                     id_hashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
-                return JNIEnv.CallIntMethod  (((global::Java.Lang.Object) this).Handle, id_hashCode);
+                return JNIEnv.CallIntMethod  (Handle, id_hashCode);
             }
 
             static Delegate cb_toString;
@@ -1873,7 +1873,7 @@ namespace Android.Support.V4.Widget
             {
                 if (id_toString == IntPtr.Zero)
                     id_toString = JNIEnv.GetMethodID (class_ref, "toString", "()Ljava/lang/String;");
-                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_toString), JniHandleOwnership.TransferLocalRef);
+                return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_toString), JniHandleOwnership.TransferLocalRef);
             }
 
         }
@@ -2600,7 +2600,7 @@ namespace Android.Support.V4.Widget
                     global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/android/support/v4/widget/DrawerLayout_DrawerListenerImplementor", "()V"),
                     JniHandleOwnership.TransferLocalRef)
             {
-                global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+                global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
                 // sender is assigned only after FinishCreateInstance returns.
                 this.sender = sender;
             }

@@ -1140,13 +1140,13 @@ namespace Android.Support.V4.Media.Session
 			/// PLAYBACK_TYPE_LOCAL
 			/// </java-name>
 			[global::Android.Runtime.Register ("PLAYBACK_TYPE_LOCAL")]
-			public const int PlaybackTypeLocal = (int)1;
+			public const int PlaybackTypeLocal = 1;
 
 			/// <java-name>
 			/// PLAYBACK_TYPE_REMOTE
 			/// </java-name>
 			[global::Android.Runtime.Register ("PLAYBACK_TYPE_REMOTE")]
-			public const int PlaybackTypeRemote = (int)2;
+			public const int PlaybackTypeRemote = 2;
 
 			/// <summary>
 			/// ID cache for getAudioStream, filled on the first read of AudioStream.
