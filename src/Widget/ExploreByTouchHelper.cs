@@ -67,7 +67,7 @@ namespace Android.Support.V4.Widget {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='android.support.v4.widget']/class[@name='ExploreByTouchHelper']/field[@name='INVALID_ID']"
 		[Register ("INVALID_ID")]
-		public const int InvalidId = -2147483648;
+		public const int InvalidId = int.MinValue;
 
 		static Delegate cb_getFocusedVirtualView;
 		static IntPtr id_getFocusedVirtualView;
